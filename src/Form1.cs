@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace newBioinfProekt
+{
+    public class Form1 : Form
+    {
+    }
+}
