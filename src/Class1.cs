@@ -16,7 +16,7 @@ namespace WpfBioForWeb
         public Page1()
         {
             InitializeComponent();
-            System.Windows.Forms.Integration.WindowsFormsHost windowsForm = new System.Windows.Forms.Integration.WindowsFormsHost();
+            WindowsFormsHost windowsForm = new WindowsFormsHost();
             // Configure the Windows Forms host to host the form
             stackPanel.Width = mainForm.Width;
             stackPanel.Height = mainForm.Height;
