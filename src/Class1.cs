@@ -16,17 +16,17 @@ namespace WpfBioForWeb
         public Page1()
         {
             InitializeComponent();
-            WindowsFormsHost windowsForm = new WindowsFormsHost();
+            WindowsFormsHost windowsFormsHost = new WindowsFormsHost();
             // Configure the Windows Forms host to host the form
             stackPanel.Width = mainForm.Width;
             stackPanel.Height = mainForm.Height;
 
-            windowsForm.Width = mainForm.Width;
-            windowsForm.Height = mainForm.Height;
+            windowsFormsHost.Width = mainForm.Width;
+            windowsFormsHost.Height = mainForm.Height;
             mainForm.TopLevel = false;
             // The Windows Forms host contains the form
-            windowsForm.Child = mainForm;
-            stackPanel.Children.Add(windowsForm);
+            windowsFormsHost.Child = mainForm;
+            stackPanel.Children.Add(windowsFormsHost);
         }
     }
 }
